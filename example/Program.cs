@@ -28,11 +28,12 @@ public class Program : IVirtualPathFactory {
     public static void Main(string[] args) {
         var factory = typeof(ASP.global_asax).Assembly.GetType("__ASP.FastObjectFactory_app_web_rqlqtzby");
         var create = (Func<object>)Delegate.CreateDelegate(typeof(Func<object>), factory, "Create_ASP__Page_Views__ViewStart_cshtml");
+        var site = new Program(args[0]);
         for (int i = 1; i < args.Length; i++) {
             var page = (StartPage)create();
             var view = new EmptyView();
             page.VirtualPath = "~/Views/_ViewStart.cshtml";
-            page.VirtualPathFactory = new Program(args[0]);
+            page.VirtualPathFactory = site;
             page.ChildPage = view;
             page.Execute();
             Console.WriteLine(args[i] + " -> " + view.Layout);
